@@ -10,4 +10,17 @@ namespace Reliable.BusinessDomains.SystemObjectProperties.Errors
         public string Mnemonic { get; set; }
         public BACnetErrorSystem System { get; set; }
     }
+
+    /// <summary>
+    /// Interface used by the Error Message Localizer utility.  Implementations may either
+    /// Read the database to provide localized error messages, or return the string messages
+    /// </summary>
+    public interface IErrorMessageLocalizer
+    {
+        /// <summary>
+        /// Implementations turn an error object into display text; the mapping may be table driven
+        /// or a plain string.
+        /// </summary>
+        string GetLocalizedErrorMessageForBACnetError(BACnetError errorObject);
+    }
 }
