@@ -934,9 +934,9 @@ namespace Reliable.BusinessDomains.SystemObjectProperties.Resources {
             }
         }
         
-        internal static string UnknwnProperty {
+        internal static string UnknownProperty {
             get {
-                return ResourceManager.GetString("UnknwnProperty", resourceCulture);
+                return ResourceManager.GetString("UnknownProperty", resourceCulture);
             }
         }
         
