@@ -26,9 +26,12 @@ namespace Reliable.BusinessDomains.SystemObjectProperties.Tests
         }
 
         [Fact]
-        public void DuplicateMultiStateLabelsCollapse()
+        public void RepeatedMultiStateLabelKeepsLaterStatesInPlace()
         {
-            Assert.Equal(new[] { "Fan", "Pump" }, new MultiStateUnitCustom(new[] { "Fan", "Pump", "Fan" }).States);
+            var unit = new MultiStateUnitCustom(new[] { "Off", "Fan", "Off", "Pump" });
+
+            Assert.Equal(new[] { "Off", "Fan", "Off", "Pump" }, unit.States);
+            Assert.Equal("Off", unit.GetStateKey(2));
         }
 
         [Fact]

@@ -4,16 +4,16 @@ using System.Linq;
 namespace Reliable.BusinessDomains.SystemObjectProperties.Units
 {
     /// <summary>
-    /// The states are held in a HashSet, so duplicate labels collapse into one entry.
+    /// The states are held in their given order, duplicate labels included, so each index keeps its label.
     /// </summary>
     public class MultiStateUnit
     {
         protected internal MultiStateUnit(IList<string> states)
         {
-            States = new HashSet<string>(states);
+            States = new List<string>(states);
         }
 
-        public ISet<string> States { get; }
+        public IList<string> States { get; }
 
         /// <summary>
         /// An index below 1 gives the first state. An index at or beyond the last position gives

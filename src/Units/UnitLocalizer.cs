@@ -49,8 +49,7 @@ namespace Reliable.BusinessDomains.SystemObjectProperties.Units
     }
 
     /// <summary>
-    /// The entries come out in the HashSet's enumeration order, and duplicate states have already
-    /// been removed.
+    /// The entries come out in the order of the states, duplicate states included.
     /// </summary>
     public IList<string> GetLocalizedMultiStateUnits(MultiStateUnit units)
     {
