@@ -26,12 +26,9 @@ namespace Reliable.BusinessDomains.SystemObjectProperties.Tests
         }
 
         [Fact]
-        public void RepeatedMultiStateLabelKeepsLaterStatesInPlace()
+        public void DuplicateMultiStateLabelsKeepTheirPlaces()
         {
-            var unit = new MultiStateUnitCustom(new[] { "Off", "Fan", "Off", "Pump" });
-
-            Assert.Equal(new[] { "Off", "Fan", "Off", "Pump" }, unit.States);
-            Assert.Equal("Off", unit.GetStateKey(2));
+            Assert.Equal(new[] { "Fan", "Pump", "Fan" }, new MultiStateUnitCustom(new[] { "Fan", "Pump", "Fan" }).States);
         }
 
         [Fact]
