@@ -72,14 +72,14 @@ namespace Reliable.BusinessDomains.SystemObjectProperties.Decimals
             {EngineeringUnit.PartsPerBillion, DefaultDecimalPoints},
         };
 
-        private readonly IUnitDecimalsConfigSource databaseSouce;
+        private readonly IUnitDecimalsConfigSource databaseSource;
 
         //This dictionary is just serving as a cache to reduce the amount of calls to the database.
         private readonly Dictionary<int, IDictionary<EngineeringUnit, int>> unitDecimalsMapBySite;
 
         public UnitDecimals (IUnitDecimalsConfigSource decimalsConfigSource)
         {
-            databaseSouce = decimalsConfigSource;
+            databaseSource = decimalsConfigSource;
             unitDecimalsMapBySite = new Dictionary<int, IDictionary<EngineeringUnit, int>>();
         }
 
@@ -114,7 +114,7 @@ namespace Reliable.BusinessDomains.SystemObjectProperties.Decimals
             IDictionary<EngineeringUnit, int> unitMap;
             if (!unitDecimalsMapBySite.TryGetValue(siteId, out unitMap))
             {
-                var configurationMap = databaseSouce.GetDecimalsConfig(siteId);
+                var configurationMap = databaseSource.GetDecimalsConfig(siteId);
                 if (configurationMap != null)
                 {
                     unitDecimalsMapBySite[siteId] = configurationMap;

@@ -5,11 +5,11 @@ namespace Reliable.BusinessDomains.SystemObjectProperties.ValueReading
 {
     public class ObjectSupportsValuesProvider : IObjectSupportsValuesProvider
     {
-        private readonly IMnemonicParser mommicParser;
+        private readonly IMnemonicParser mnemonicParser;
 
         public ObjectSupportsValuesProvider(IMnemonicParser objectTypeExtractor)
         {
-            this.mommicParser = objectTypeExtractor;
+            this.mnemonicParser = objectTypeExtractor;
         }
 
         /// <summary>
@@ -18,7 +18,7 @@ namespace Reliable.BusinessDomains.SystemObjectProperties.ValueReading
         /// </summary>
         public bool ObjectSupportsValues(string mnemonic)
         {
-            var baseObjectType = mommicParser.ExtractObjectTypeFromMnemonic(mnemonic);
+            var baseObjectType = mnemonicParser.ExtractObjectTypeFromMnemonic(mnemonic);
             return SystemObjectsWithValues.Contains(baseObjectType);
         }
 
