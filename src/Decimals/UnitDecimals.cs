@@ -15,7 +15,7 @@ namespace Reliable.BusinessDomains.SystemObjectProperties.Decimals
         /// </summary>
         private static readonly IDictionary<EngineeringUnit, int> DefaultMapping = new Dictionary<EngineeringUnit, int>
         {
-            {EngineeringUnit.Empty, 1},
+            {EngineeringUnit.Empty, DefaultDecimalPoints},
             {EngineeringUnit.Celsius, DefaultDecimalPoints},
             {EngineeringUnit.Fahrenheit, DefaultDecimalPoints},
             {EngineeringUnit.FeetPerMinute, DefaultDecimalPoints},
