@@ -68,7 +68,7 @@ namespace Reliable.BusinessDomains.SystemObjectProperties.Errors
                     {
                         ErrorCodeResourceKeyMap.TryGetValue(errorObject.ErrorCode, out errorResourceId);
                     }
-                    else if (errorObject.ErrorCode == BACnetErrorCode.RejectUnrecognizedService)
+                    else if ((BACnetAbortCode) errorObject.ErrorCode == BACnetAbortCode.SystemNotConnected)
                     {
                         // Removes the system name that was just added, so the mnemonic becomes {0}
                         // and the error text {1} in the "AbortFormatNotConnected" resource.
