@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using System.Linq;
 
 namespace Reliable.BusinessDomains.SystemObjectProperties.Units
 {
@@ -21,12 +20,11 @@ namespace Reliable.BusinessDomains.SystemObjectProperties.Units
         /// </summary>
         public string GetStateKey(int index)
         {
-            var statesArray = States.ToArray();
             return index < 1
-                ? statesArray[0]
-                : index >= (statesArray.Length - 1)
-                    ? statesArray[statesArray.Length - 1]
-                    : statesArray[index];
+                ? States[0]
+                : index >= (States.Count - 1)
+                    ? States[States.Count - 1]
+                    : States[index];
         }
     }
 }
